@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace iResize
 {
-    class func
+    public class func
     {
         /// <summary>
         /// Applies the same cut to each entry, so every entry must be at least length characters
