@@ -57,17 +57,15 @@ namespace iResize
         }
 
 
-        public static bool FindInList(System.Collections.Generic.List<string> a, string strToFind)
+        public static bool FindInList(System.Collections.Generic.List<string> list, string strToFind)
         {
-            string[] str1Arr = a.ToArray();
-           
-            if (str1Arr.Length > 0)
+            if (list.Count > 0)
             {
-                for (int i = 0; i < str1Arr.Length; i++)
+                for (int i = 0; i < list.Count; i++)
                 {
                     // Both sides are lowered, so "JPG" matches "photo.jpg". An empty strToFind
                     // matches any entry, so the result is true whenever the list is non-empty.
-                    if (str1Arr[i].ToLower().Contains(strToFind.ToLower()))
+                    if (list[i].ToLower().Contains(strToFind.ToLower()))
                     {
                         return true;
                     }
