@@ -79,11 +79,11 @@ namespace iResize
         {
             // The snapshot is taken before dest is cleared, so passing the same list as src and
             // dest leaves it unchanged instead of empty.
-            T[] str1Arr = src.ToArray();
+            T[] snapshot = src.ToArray();
             dest.Clear();
-            for (int i = 0; i < str1Arr.Length; i++)
+            for (int i = 0; i < snapshot.Length; i++)
             {
-                dest.Add(str1Arr[i]);
+                dest.Add(snapshot[i]);
             }
         }
 
